@@ -10,11 +10,11 @@ namespace cspLogs
 {
     internal static class LogFile
     {
-        public static readonly string Path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cspLogs.log");
+        public static readonly string FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cspLogs.log");
 
         public static async Task AppendAsync(string line)
         {
-            using (var writer = File.AppendText(Path)) await writer.WriteLineAsync(line);
+            using (var writer = File.AppendText(FilePath)) await writer.WriteLineAsync(line);
         }
     }
 }

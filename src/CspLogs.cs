@@ -18,8 +18,7 @@ namespace cspRef.Classes
         /// </summary>
         public Task LoggingErrorAsync(Exception ex)
         {
-            var logService = new ExceptionLogService();
-            return logService.LoggingErrorAsync(ex);
+            return new ExceptionLogService().LoggingErrorAsync(ex);
         }
 
         public ISlowQueryService CreateSlowQueryService()
@@ -37,8 +36,7 @@ namespace cspRef.Classes
         /// </summary>
         public async Task UploadCh(CreateChDto dto, Action<Exception> error = null)
         {
-            var collect = new CollectChService();
-            await collect.UploadCh(dto, error);
+            await new CollectChService().UploadCh(dto, error);
         }
     }
 }

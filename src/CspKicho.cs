@@ -1,8 +1,5 @@
 using cspKicho;
 using cspRefInterface.Interfaces;
-using MySql.Data.MySqlClient;
-using cspVarSetup.VarStatic;
-using cspVarSetup.ViewModel;
 using static cspVarSetup.clsVarSetup;
 
 namespace cspRef.Classes

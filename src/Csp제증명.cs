@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using cspRefInterface.Interfaces;
 using csp제증명;
-using cspVarSetup.VarStatic;
 using static cspVarSetup.clsVarSetup;
 
 namespace cspRef.Classes

@@ -7,15 +7,3 @@ namespace cspVarSetup
         public struct SuRec { }
     }
 }
-
-namespace cspVarSetup.VarStatic
-{
-    /// <summary>Placeholder, so that the namespace exists.</summary>
-    public static class Placeholder { }
-}
-
-namespace cspVarSetup.ViewModel
-{
-    /// <summary>Placeholder, so that the namespace exists.</summary>
-    public static class Placeholder { }
-}
